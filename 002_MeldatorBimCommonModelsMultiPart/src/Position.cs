@@ -31,7 +31,7 @@ namespace Meldator.Bim.Common.Models.MultiPartModel
         [JsonProperty("messages")]
         public IEnumerable<object> Messages { get; set; } = Enumerable.Empty<object>();
         [JsonProperty("base_elements")]
-        public IEnumerable<object> BaseElements { get; } = Enumerable.Empty<object>();
+        public IEnumerable<object> BaseElements { get; set; } = Enumerable.Empty<object>();
         /// <summary>
         /// The plural key maps to a single object, defaulting to a fresh instance.
         /// </summary>
