@@ -87,7 +87,7 @@ internal partial class Module1
     ulong count = *(ulong*) a;
     if (count == 0UL)
       return;
-    mbc(count);
+    pna(count);
   }
 
   /// <summary>

@@ -445,7 +445,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void nos(int internal_which, boost.detail.variant.move_storage* visitor, void* storage, std.fd* t, boost.za.has_fallback_type_ __unnamed004, int __unnamed005)
     {
-        uek((std.fd*)storage, *(long*)visitor);
+        uek((std.fd*)storage, *(std.fd**)visitor);
     }
 
     /// <summary>
@@ -597,7 +597,7 @@ internal partial class Module1
 
     internal static unsafe void nqp(int __unnamed000, boost.detail.variant.move_storage* visitor, void* storage, std.fd* __unnamed003, boost.mpl.zd __unnamed004)
     {
-        uek((std.fd*)storage, *(long*)visitor);
+        uek((std.fd*)storage, *(std.fd**)visitor);
     }
 
     internal static unsafe void nqr(int __unnamed000, boost.detail.variant.move_storage* visitor, void* storage, std.fa* __unnamed003, boost.mpl.zd __unnamed004)
@@ -695,7 +695,7 @@ internal partial class Module1
 
     internal static unsafe void nrq(boost.detail.variant.move_storage* a, std.fd* lhs_content, int __unnamed001)
     {
-        uek(lhs_content, *(long*)a);
+        uek(lhs_content, *(std.fd**)a);
     }
 
     internal static unsafe void nrs(boost.detail.variant.move_storage* a, std.fa* lhs_content, int __unnamed001)
