@@ -1,6 +1,6 @@
 using Meldator.Bim2.AllplanPlugin.UI.Models;
 using Newtonsoft.Json;
-using BrideBex.Common.Allplan.Styling;
+using ProEng.Common.Allplan.Styling;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -67,9 +67,8 @@ namespace Meldator.Bim2.AllplanPlugin.UI
     private string precastCatalogueSelection = string.Empty;
 
     /// <summary>
-    /// Excluded from JSON, so a deserialized configuration starts with an empty selection.
+    /// Written to JSON, so a deserialized configuration keeps the catalogue choice.
     /// </summary>
-    [JsonIgnore]
     public string PrecastCatalogueSelection
     {
       get

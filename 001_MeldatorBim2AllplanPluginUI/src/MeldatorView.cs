@@ -11,8 +11,8 @@ namespace Meldator.Bim2.AllplanPlugin.UI
   using Meldator.Bim2.Common.CadLink;
   using Meldator.Bim2.AllplanPlugin.UI;
   using Newtonsoft.Json.Linq;
-  using BrideBex.Common.Allplan.Styling;
-  using BrideBex.Common.Settings;
+  using ProEng.Common.Allplan.Styling;
+  using ProEng.Common.Settings;
   using System.ComponentModel;
   using WpfGuiHelpers;
 

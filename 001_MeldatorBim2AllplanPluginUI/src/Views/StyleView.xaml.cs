@@ -219,7 +219,13 @@ namespace Meldator.Bim2.AllplanPlugin.UI.Views
 
         private void SelectTexture_Click(object sender, RoutedEventArgs e)
         {
- 
+            // The button's Tag is the texture box of its style; the host's function picks the texture.
+            var textureBox = (TextBox)((Button)sender).Tag;
+            var texture = SelectTextureFunction?.Invoke(textureBox.Text);
+            if (texture != null)
+            {
+                textureBox.Text = texture;
+            }
         }
 
         /// <summary>
