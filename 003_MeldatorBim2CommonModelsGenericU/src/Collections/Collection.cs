@@ -54,7 +54,6 @@ namespace Meldator.Bim2.Common.Models.GenericUiModel.Collections
 				{
 					isVisible = value;
 					this.OnPropertyChanged("IsVisible");
-					PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("IsVisible"));
 				}
 			}
 		}

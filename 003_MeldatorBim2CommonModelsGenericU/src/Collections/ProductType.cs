@@ -49,7 +49,6 @@ namespace Meldator.Bim2.Common.Models.GenericUiModel.Collections
 				{
 					isSelected = value;
 					this.OnPropertyChanged("IsSelected");
-					PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("IsSelected"));
 				}
 			}
 		}
@@ -69,7 +68,6 @@ namespace Meldator.Bim2.Common.Models.GenericUiModel.Collections
 				{
 					isVisible = value;
 					this.OnPropertyChanged("IsVisible");
-					PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("IsVisible"));
 				}
 			}
 		}
