@@ -58,9 +58,10 @@ namespace Meldator.Bim2.AllplanPlugin.UI
       // Only the simple name is kept: "Foo, Culture=neutral" becomes "Foo.dll", so version and key
       // are ignored.
       var assemblyName = new System.Reflection.AssemblyName(args.Name).Name + ".dll";
-      // If several subfolders hold the same file name, the first one found wins. Null lets the
-      // runtime go on with its normal lookup.
-      var path = referenceFiles.Where(x => x.EndsWith(assemblyName)).FirstOrDefault();
+      // The whole file name must match, so "Foo.dll" does not pick "MyFoo.dll". If several
+      // subfolders hold the same file name, the first one found wins. Null lets the runtime go on
+      // with its normal lookup.
+      var path = referenceFiles.Where(x => System.IO.Path.GetFileName(x) == assemblyName).FirstOrDefault();
 
       if (path != null)
         return System.Reflection.Assembly.LoadFrom(path);

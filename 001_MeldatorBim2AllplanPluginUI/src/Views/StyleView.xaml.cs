@@ -132,6 +132,9 @@ namespace Meldator.Bim2.AllplanPlugin.UI.Views
                 return;
             }
 
+            this.isDisposed = true;
+            this.CadLink.OnProductChange -= CadLink_OnProductChange;
+
             // Styles are written only when the control is loaded; otherwise nothing is saved.
             if (!this.IsLoaded)
             {
