@@ -9,9 +9,9 @@ namespace Meldator.Tests
         public void AllocationGuardsThrowPastTheLimitAndFreeWithin()
         {
             Assert.Throws<OverflowException>(() => Module1.AllocateDoubles(null, 2305843009213693952UL));
-            Assert.Throws<OverflowException>(() => Module1.knu(null, 768614336404564651UL));
-            Assert.Throws<OverflowException>(() => Module1.koy(768614336404564651UL));
-            Assert.Equal(240UL, Module1.koy(10));
+            Assert.Throws<OverflowException>(() => Module1.AllocateCurveNodes(null, 768614336404564651UL));
+            Assert.Throws<OverflowException>(() => Module1.CurveNodeByteSize(768614336404564651UL));
+            Assert.Equal(240UL, Module1.CurveNodeByteSize(10));
 
             var cylinders = Module1.AllocateCylinders(null, 3);
             Assert.Equal(72UL, Module1.LiveBlocks[(IntPtr)cylinders]);
@@ -24,7 +24,7 @@ namespace Meldator.Tests
         [Fact]
         public void PointsCountReferencesOnTheirRep()
         {
-            var rep = (CNOI_BaseRefCount*)Module1.kjg(8);
+            var rep = (CNOI_BaseRefCount*)Module1.@new(8);
             rep->RefCount = 0;
             ulong first = 0, second = 0;
             var p = (wi*)&first;
@@ -47,7 +47,7 @@ namespace Meldator.Tests
         [Fact]
         public void DestroyPointReleasesTheLastReference()
         {
-            var rep = (CNOI_BaseRefCount*)Module1.kjg(8);
+            var rep = (CNOI_BaseRefCount*)Module1.@new(8);
             rep->RefCount = 0;
             ulong slot = 0;
             Module1.ConstructPoint((wi*)&slot, (CNOI_GeoPoint3D*)rep);
@@ -58,17 +58,17 @@ namespace Meldator.Tests
         [Fact]
         public void BitAndFlagRules()
         {
-            Assert.Equal(6, Module1.kwz(0));
-            Assert.Equal(2, Module1.kwz(1));
+            Assert.Equal(6, Module1.GetStringBufState(0));
+            Assert.Equal(2, Module1.GetStringBufState(1));
 
             Assert.Equal(0UL, Module1.WordCount(0));
             Assert.Equal(1UL, Module1.WordCount(32));
             Assert.Equal(2UL, Module1.WordCount(33));
             Assert.Equal(9223372036854775807UL, Module1.BoolVectorMaxSize(null));
 
-            Assert.Equal(3U, Module1.nte(8));
-            Assert.Equal(4U, Module1.nte(9));
-            Assert.Equal(0U, Module1.nte(1));
+            Assert.Equal(3U, Module1.CeilLog2(8));
+            Assert.Equal(4U, Module1.CeilLog2(9));
+            Assert.Equal(0U, Module1.CeilLog2(1));
         }
 
         [Fact]

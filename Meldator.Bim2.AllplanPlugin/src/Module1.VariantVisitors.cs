@@ -3,10 +3,10 @@ internal partial class Module1
     /// <summary>
     /// Dispatches a move-assignment visitor on the alternative index in logical_which. Indices 0 to
     /// 6 each cast the untyped storage to their alternative's type before calling the matching
-    /// handler. Any other index, including 7 to 19, only reaches the empty nmn call and leaves
+    /// handler. Any other index, including 7 to 19, only reaches the empty ForcedReturn call and leaves
     /// storage untouched.
     /// </summary>
-    internal static unsafe void nll(int internal_which, int logical_which, boost.za.move_assigner* visitor, void* storage)
+    internal static unsafe void Visit(int internal_which, int logical_which, boost.za.move_assigner* visitor, void* storage)
     {
         switch (logical_which)
         {
@@ -24,7 +24,7 @@ internal partial class Module1
             case 18:
             case 19:
             default:
-                nmn();
+                ForcedReturn();
                 break;
             case 1:
                 nru(visitor, (int*)storage, 1);
@@ -33,7 +33,7 @@ internal partial class Module1
                 nrv(visitor, (std.zx*)storage, 1);
                 break;
             case 3:
-                nrw(visitor, (boost.tuples.zy*)storage, 1);
+                InternalVisit(visitor, (boost.tuples.zy*)storage, 1);
                 break;
             // Alternative 4 goes through nsm with default-built tag values and the shared tag read
             // from gaw, not through a three-argument handler like its neighbours.
@@ -45,7 +45,7 @@ internal partial class Module1
                     break;
                 }
             case 5:
-                nry(visitor, (boost.tuples.zz*)storage, 1);
+                InternalVisit(visitor, (boost.tuples.zz*)storage, 1);
                 break;
             // Alternative 6 takes the same tag-driven route as alternative 4, here through nso
             // with storage cast to std.fa.
@@ -72,7 +72,7 @@ internal partial class Module1
     /// 0 or 2, the memory stays allocated and must be released by the caller. With 1 or 3 it is
     /// freed as a 36-byte block, so a reads as a dangling pointer once this returns.
     /// </summary>
-    internal static unsafe void* nls(CNOI_UUID* a, uint A_0)
+    internal static unsafe void* DeleteUuid(CNOI_UUID* a, uint A_0)
     {
         pzb(a);
         if ((A_0 & 1u) != 0)
@@ -84,13 +84,13 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe int nlw(void* dest, int* operand)
+    internal static unsafe int CopyIntInto(void* dest, int* operand)
     {
         *(int*)dest = *operand;
         return 1;
     }
 
-    internal static unsafe CNOI_UUID* nma(CNOI_UUID* _Location, CNOI_UUID* a)
+    internal static unsafe CNOI_UUID* ConstructUuidAt(CNOI_UUID* _Location, CNOI_UUID* a)
     {
         return pzc(_Location, a);
     }
@@ -109,13 +109,13 @@ internal partial class Module1
     /// Stores the address of _Arg in the first 8 bytes of a. a only borrows _Arg and holds no
     /// ownership, so _Arg must outlive every use of a.
     /// </summary>
-    internal static unsafe std.ajg* nmc(std.ajg* a, std.fa* _Arg)
+    internal static unsafe std.wstring_tuple_val* ConstructWStringTupleVal(std.wstring_tuple_val* a, std.fa* _Arg)
     {
         *(long*)a = (long)_Arg;
         return a;
     }
 
-    internal static unsafe Meldator.Bim2.AllplanPlugin.PartObject* nmd(Meldator.Bim2.AllplanPlugin.PartObject* _Location, Meldator.Bim2.AllplanPlugin.PartObject* a)
+    internal static unsafe Meldator.Bim2.AllplanPlugin.PartObject* ConstructPartObjectAt(Meldator.Bim2.AllplanPlugin.PartObject* _Location, Meldator.Bim2.AllplanPlugin.PartObject* a)
     {
         return mtg(_Location, a);
     }
@@ -131,7 +131,7 @@ internal partial class Module1
         return nnl(@this, address, b);
     }
 
-    internal static unsafe std.fa* nmf(std.fa* _Location, std.fa* a)
+    internal static unsafe std.fa* ConstructWStringAt(std.fa* _Location, std.fa* a)
     {
         return jzs(_Location, a);
     }
@@ -141,31 +141,31 @@ internal partial class Module1
     /// field to npn together with the destination storage. The index and tag arguments are not
     /// used.
     /// </summary>
-    internal static unsafe void nmk(int __unnamed000, boost.detail.variant.assign_storage* visitor, void* storage, std.fd* __unnamed003, boost.mpl.zd __unnamed004)
+    internal static unsafe void InvokeVisitor(int __unnamed000, boost.detail.variant.assign_storage* visitor, void* storage, std.fd* __unnamed003, boost.mpl.zd __unnamed004)
     {
         npn((std.fd*)storage, *(long*)visitor);
     }
 
-    internal static unsafe void nmm(int __unnamed000, boost.detail.variant.assign_storage* visitor, void* storage, std.fa* __unnamed003, boost.mpl.zd __unnamed004)
+    internal static unsafe void InvokeVisitor(int __unnamed000, boost.detail.variant.assign_storage* visitor, void* storage, std.fa* __unnamed003, boost.mpl.zd __unnamed004)
     {
         ubf((std.fa*)storage, *(long*)visitor);
     }
 
-    internal static void nmn()
+    internal static void ForcedReturn()
     {
     }
 
-    internal static unsafe void nmo(int __unnamed000, boost.za.assigner* visitor, void* storage, byte* __unnamed003, boost.mpl.zd __unnamed004)
+    internal static unsafe void InvokeVisitor(int __unnamed000, boost.za.assigner* visitor, void* storage, byte* __unnamed003, boost.mpl.zd __unnamed004)
     {
         noa(visitor, (byte*)storage, 1);
     }
 
-    internal static unsafe void nmp(int __unnamed000, boost.za.assigner* visitor, void* storage, int* __unnamed003, boost.mpl.zd __unnamed004)
+    internal static unsafe void InvokeVisitor(int __unnamed000, boost.za.assigner* visitor, void* storage, int* __unnamed003, boost.mpl.zd __unnamed004)
     {
         nob(visitor, (int*)storage, 1);
     }
 
-    internal static unsafe void nmq(int __unnamed000, boost.za.assigner* visitor, void* storage, std.zx* __unnamed003, boost.mpl.zd __unnamed004)
+    internal static unsafe void InvokeVisitor(int __unnamed000, boost.za.assigner* visitor, void* storage, std.zx* __unnamed003, boost.mpl.zd __unnamed004)
     {
         noc(visitor, (std.zx*)storage, 1);
     }
@@ -174,28 +174,28 @@ internal partial class Module1
     /// The tuple alternatives are assigned through nqh with the shared gal tag, not through a plain
     /// three-argument handler.
     /// </summary>
-    internal static unsafe void nmr(int __unnamed000, boost.za.assigner* visitor, void* storage, boost.tuples.zy* __unnamed003, boost.mpl.zd __unnamed004)
+    internal static unsafe void InvokeVisitor(int __unnamed000, boost.za.assigner* visitor, void* storage, boost.tuples.zy* __unnamed003, boost.mpl.zd __unnamed004)
     {
         boost.mpl.zd zd = default(boost.mpl.zd);
         boost.mpl.zb zb = default(boost.mpl.zb);
         nqh(visitor, (boost.tuples.zy*)storage, *(boost.mpl.zb*)gal, zb, zd);
     }
 
-    internal static unsafe void nms(int __unnamed000, boost.za.assigner* visitor, void* storage, std.fd* __unnamed003, boost.mpl.zd __unnamed004)
+    internal static unsafe void InvokeVisitor(int __unnamed000, boost.za.assigner* visitor, void* storage, std.fd* __unnamed003, boost.mpl.zd __unnamed004)
     {
         boost.za.has_fallback_type_ no_backup_flag = default(boost.za.has_fallback_type_);
         boost.mpl.zd zd = default(boost.mpl.zd);
         nqi(visitor, (std.fd*)storage, *(boost.mpl.zb*)gal, zd, no_backup_flag);
     }
 
-    internal static unsafe void nmt(int __unnamed000, boost.za.assigner* visitor, void* storage, boost.tuples.zz* __unnamed003, boost.mpl.zd __unnamed004)
+    internal static unsafe void InvokeVisitor(int __unnamed000, boost.za.assigner* visitor, void* storage, boost.tuples.zz* __unnamed003, boost.mpl.zd __unnamed004)
     {
         boost.mpl.zd zd = default(boost.mpl.zd);
         boost.mpl.zb zb = default(boost.mpl.zb);
         nqj(visitor, (boost.tuples.zz*)storage, *(boost.mpl.zb*)gal, zb, zd);
     }
 
-    internal static unsafe void nmu(int __unnamed000, boost.za.assigner* visitor, void* storage, std.fa* __unnamed003, boost.mpl.zd __unnamed004)
+    internal static unsafe void InvokeVisitor(int __unnamed000, boost.za.assigner* visitor, void* storage, std.fa* __unnamed003, boost.mpl.zd __unnamed004)
     {
         boost.za.has_fallback_type_ no_backup_flag = default(boost.za.has_fallback_type_);
         boost.mpl.zd zd = default(boost.mpl.zd);
@@ -206,23 +206,23 @@ internal partial class Module1
     /// Destroying this alternative needs no work, so the destroyer visitor does nothing. The same
     /// holds for the int, std.zx and tuple alternatives that follow.
     /// </summary>
-    internal static unsafe void nmv(int __unnamed000, boost.detail.variant.destroyer* visitor, void* storage, byte* __unnamed003, boost.mpl.zd __unnamed004)
+    internal static unsafe void InvokeVisitor(int __unnamed000, boost.detail.variant.destroyer* visitor, void* storage, byte* __unnamed003, boost.mpl.zd __unnamed004)
     {
     }
 
-    internal static unsafe void nmw(int __unnamed000, boost.detail.variant.destroyer* visitor, void* storage, int* __unnamed003, boost.mpl.zd __unnamed004)
+    internal static unsafe void InvokeVisitor(int __unnamed000, boost.detail.variant.destroyer* visitor, void* storage, int* __unnamed003, boost.mpl.zd __unnamed004)
     {
     }
 
-    internal static unsafe void nmx(int __unnamed000, boost.detail.variant.destroyer* visitor, void* storage, std.zx* __unnamed003, boost.mpl.zd __unnamed004)
+    internal static unsafe void InvokeVisitor(int __unnamed000, boost.detail.variant.destroyer* visitor, void* storage, std.zx* __unnamed003, boost.mpl.zd __unnamed004)
     {
     }
 
-    internal static unsafe void nmy(int __unnamed000, boost.detail.variant.destroyer* visitor, void* storage, boost.tuples.zy* __unnamed003, boost.mpl.zd __unnamed004)
+    internal static unsafe void InvokeVisitor(int __unnamed000, boost.detail.variant.destroyer* visitor, void* storage, boost.tuples.zy* __unnamed003, boost.mpl.zd __unnamed004)
     {
     }
 
-    internal static unsafe void nna(int __unnamed000, boost.detail.variant.destroyer* visitor, void* storage, boost.tuples.zz* __unnamed003, boost.mpl.zd __unnamed004)
+    internal static unsafe void InvokeVisitor(int __unnamed000, boost.detail.variant.destroyer* visitor, void* storage, boost.tuples.zz* __unnamed003, boost.mpl.zd __unnamed004)
     {
     }
 
@@ -232,11 +232,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same dispatch as nll, but alternative 2 also goes through the tag-driven route, via nsk.
-    /// Whether this function or nll is used therefore changes how alternative 2 is moved. Indices
-    /// outside 0 to 6 are ignored.
+    /// Same dispatch as the four-argument Visit, but alternative 2 also goes through the tag-driven
+    /// route, via nsk. Whether this overload or the four-argument Visit is used therefore changes how
+    /// alternative 2 is moved. Indices outside 0 to 6 are ignored.
     /// </summary>
-    internal static unsafe void nnf(int internal_which, int logical_which, boost.za.move_assigner* visitor, void* storage, boost.mpl.zb __unnamed004, boost.za.has_fallback_type_ no_backup_flag, boost.mpl.ahz* __unnamed006, boost.detail.variant.aia* __unnamed007)
+    internal static unsafe void Visit(int internal_which, int logical_which, boost.za.move_assigner* visitor, void* storage, boost.mpl.zb __unnamed004, boost.za.has_fallback_type_ no_backup_flag, boost.mpl.ahz* __unnamed006, boost.detail.variant.aia* __unnamed007)
     {
         switch (logical_which)
         {
@@ -254,7 +254,7 @@ internal partial class Module1
             case 18:
             case 19:
             default:
-                nmn();
+                ForcedReturn();
                 break;
             case 1:
                 nru(visitor, (int*)storage, 1);
@@ -267,7 +267,7 @@ internal partial class Module1
                     break;
                 }
             case 3:
-                nrw(visitor, (boost.tuples.zy*)storage, 1);
+                InternalVisit(visitor, (boost.tuples.zy*)storage, 1);
                 break;
             case 4:
                 {
@@ -277,7 +277,7 @@ internal partial class Module1
                     break;
                 }
             case 5:
-                nry(visitor, (boost.tuples.zz*)storage, 1);
+                InternalVisit(visitor, (boost.tuples.zz*)storage, 1);
                 break;
             case 6:
                 {
@@ -295,12 +295,12 @@ internal partial class Module1
     /// <summary>
     /// Returns the pointer held in the first 8 bytes of the tuple, reinterpreted as std.fa.
     /// </summary>
-    internal static unsafe std.fa* nnh(std.afv* _Tuple)
+    internal static unsafe std.fa* GetWStringFromTuple(std.wstring_tuple* _Tuple)
     {
         return (std.fa*)(*(long*)_Tuple);
     }
 
-    internal static bool nnj()
+    internal static bool ForcedReturnFalse()
     {
         return false;
     }
@@ -310,148 +310,148 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe byte* nnm(void* storage)
+    internal static unsafe byte* CastStorageToByte(void* storage)
     {
         return (byte*)storage;
     }
 
-    internal static unsafe byte* ueb(void* storage)
+    internal static unsafe byte* CastConstStorageToByte(void* storage)
     {
         return (byte*)storage;
     }
 
-    internal static unsafe int* nno(void* storage)
+    internal static unsafe int* CastStorageToInt(void* storage)
     {
         return (int*)storage;
     }
 
-    internal static unsafe int* uec(void* storage)
+    internal static unsafe int* CastConstStorageToInt(void* storage)
     {
         return (int*)storage;
     }
 
-    internal static unsafe std.zx* nnq(void* storage)
+    internal static unsafe std.zx* CastStorageToAlternative2(void* storage)
     {
         return (std.zx*)storage;
     }
 
-    internal static unsafe std.zx* ued(void* storage)
+    internal static unsafe std.zx* CastConstStorageToAlternative2(void* storage)
     {
         return (std.zx*)storage;
     }
 
-    internal static unsafe boost.tuples.zy* nns(void* storage)
+    internal static unsafe boost.tuples.zy* CastStorageToAlternative3(void* storage)
     {
         return (boost.tuples.zy*)storage;
     }
 
-    internal static unsafe boost.tuples.zy* uee(void* storage)
+    internal static unsafe boost.tuples.zy* CastConstStorageToAlternative3(void* storage)
     {
         return (boost.tuples.zy*)storage;
     }
 
-    internal static unsafe std.fd* nnu(void* storage)
+    internal static unsafe std.fd* CastStorageToString(void* storage)
     {
         return (std.fd*)storage;
     }
 
-    internal static unsafe std.fd* uef(void* storage)
+    internal static unsafe std.fd* CastConstStorageToString(void* storage)
     {
         return (std.fd*)storage;
     }
 
-    internal static unsafe void nnv(boost.detail.variant.assign_storage* a, std.fd* lhs_content, int __unnamed001)
+    internal static unsafe void InternalVisit(boost.detail.variant.assign_storage* a, std.fd* lhs_content, int __unnamed001)
     {
         npn(lhs_content, *(long*)a);
     }
 
-    internal static unsafe boost.tuples.zz* nnw(void* storage)
+    internal static unsafe boost.tuples.zz* CastStorageToAlternative5(void* storage)
     {
         return (boost.tuples.zz*)storage;
     }
 
-    internal static unsafe boost.tuples.zz* ueg(void* storage)
+    internal static unsafe boost.tuples.zz* CastConstStorageToAlternative5(void* storage)
     {
         return (boost.tuples.zz*)storage;
     }
 
-    internal static unsafe std.fa* nny(void* storage)
+    internal static unsafe std.fa* CastStorageToWString(void* storage)
     {
         return (std.fa*)storage;
     }
 
-    internal static unsafe std.fa* ueh(void* storage)
+    internal static unsafe std.fa* CastConstStorageToWString(void* storage)
     {
         return (std.fa*)storage;
     }
 
-    internal static unsafe void nnz(boost.detail.variant.assign_storage* a, std.fa* lhs_content, int __unnamed001)
+    internal static unsafe void InternalVisit(boost.detail.variant.assign_storage* a, std.fa* lhs_content, int __unnamed001)
     {
         ubf(lhs_content, *(long*)a);
     }
 
-    internal static unsafe void nod(boost.za.assigner* a, boost.tuples.zy* rhs_content, int __unnamed001)
+    internal static unsafe void InternalVisit(boost.za.assigner* a, boost.tuples.zy* rhs_content, int __unnamed001)
     {
         boost.mpl.zd zd = default(boost.mpl.zd);
         boost.mpl.zb zb = default(boost.mpl.zb);
         nqh(a, rhs_content, *(boost.mpl.zb*)gal, zb, zd);
     }
 
-    internal static unsafe void noe(boost.za.assigner* a, std.fd* rhs_content, int __unnamed001)
+    internal static unsafe void InternalVisit(boost.za.assigner* a, std.fd* rhs_content, int __unnamed001)
     {
         boost.za.has_fallback_type_ no_backup_flag = default(boost.za.has_fallback_type_);
         boost.mpl.zd zd = default(boost.mpl.zd);
         nqi(a, rhs_content, *(boost.mpl.zb*)gal, zd, no_backup_flag);
     }
 
-    internal static unsafe void nof(boost.za.assigner* a, boost.tuples.zz* rhs_content, int __unnamed001)
+    internal static unsafe void InternalVisit(boost.za.assigner* a, boost.tuples.zz* rhs_content, int __unnamed001)
     {
         boost.mpl.zd zd = default(boost.mpl.zd);
         boost.mpl.zb zb = default(boost.mpl.zb);
         nqj(a, rhs_content, *(boost.mpl.zb*)gal, zb, zd);
     }
 
-    internal static unsafe void nog(boost.za.assigner* a, std.fa* rhs_content, int __unnamed001)
+    internal static unsafe void InternalVisit(boost.za.assigner* a, std.fa* rhs_content, int __unnamed001)
     {
         boost.za.has_fallback_type_ no_backup_flag = default(boost.za.has_fallback_type_);
         boost.mpl.zd zd = default(boost.mpl.zd);
         nqk(a, rhs_content, *(boost.mpl.zb*)gal, zd, no_backup_flag);
     }
 
-    internal static unsafe void noh(boost.detail.variant.destroyer* a, byte* operand, int __unnamed001)
+    internal static unsafe void InternalVisit(boost.detail.variant.destroyer* a, byte* operand, int __unnamed001)
     {
     }
 
-    internal static unsafe void noi(boost.detail.variant.destroyer* a, int* operand, int __unnamed001)
+    internal static unsafe void InternalVisit(boost.detail.variant.destroyer* a, int* operand, int __unnamed001)
     {
     }
 
-    internal static unsafe void noj(boost.detail.variant.destroyer* a, std.zx* operand, int __unnamed001)
+    internal static unsafe void InternalVisit(boost.detail.variant.destroyer* a, std.zx* operand, int __unnamed001)
     {
     }
 
-    internal static unsafe void nok(boost.detail.variant.destroyer* a, boost.tuples.zy* operand, int __unnamed001)
+    internal static unsafe void InternalVisit(boost.detail.variant.destroyer* a, boost.tuples.zy* operand, int __unnamed001)
     {
     }
 
-    internal static unsafe void nom(boost.detail.variant.destroyer* a, boost.tuples.zz* operand, int __unnamed001)
+    internal static unsafe void InternalVisit(boost.detail.variant.destroyer* a, boost.tuples.zz* operand, int __unnamed001)
     {
     }
 
     /// <summary>
-    /// Move-storage visitor for std.fd: uek copies into the storage from the pointer kept in the
-    /// visitor's first field. Because uek checks identity, moving a value onto itself leaves it
+    /// Move-storage visitor for std.fd: MoveAssignString copies into the storage from the pointer kept in the
+    /// visitor's first field. Because MoveAssignString checks identity, moving a value onto itself leaves it
     /// intact.
     /// </summary>
-    internal static unsafe void nos(int internal_which, boost.detail.variant.move_storage* visitor, void* storage, std.fd* t, boost.za.has_fallback_type_ __unnamed004, int __unnamed005)
+    internal static unsafe void VisitAlternative(int internal_which, boost.detail.variant.move_storage* visitor, void* storage, std.fd* t, boost.za.has_fallback_type_ __unnamed004, int __unnamed005)
     {
-        uek((std.fd*)storage, *(std.fd**)visitor);
+        MoveAssignString((std.fd*)storage, *(std.fd**)visitor);
     }
 
     /// <summary>
-    /// Same as nos for std.fa, with kdl doing the transfer.
+    /// Same as the std.fd overload above, for std.fa, with kdl doing the transfer.
     /// </summary>
-    internal static unsafe void nov(int internal_which, boost.detail.variant.move_storage* visitor, void* storage, std.fa* t, boost.za.has_fallback_type_ __unnamed004, int __unnamed005)
+    internal static unsafe void VisitAlternative(int internal_which, boost.detail.variant.move_storage* visitor, void* storage, std.fa* t, boost.za.has_fallback_type_ __unnamed004, int __unnamed005)
     {
         kdl((std.fa*)storage, *(long*)visitor);
     }
@@ -460,63 +460,63 @@ internal partial class Module1
     /// Unrolled-visitation end points: these are reached only for indices past the last alternative
     /// and do nothing.
     /// </summary>
-    internal static unsafe void now(int A_0, boost.detail.variant.move_storage* A_1, void* A_2, boost.detail.variant.apply_visitor_unrolled* A_3, boost.za.has_fallback_type_ A_4, int A_5)
+    internal static unsafe void VisitAlternative(int A_0, boost.detail.variant.move_storage* A_1, void* A_2, boost.detail.variant.apply_visitor_unrolled* A_3, boost.za.has_fallback_type_ A_4, int A_5)
     {
-        nmn();
+        ForcedReturn();
     }
 
-    internal static unsafe void nox(int A_0, int A_1, boost.detail.variant.move_storage* A_2, void* A_3, boost.mpl.zd A_4, boost.za.has_fallback_type_ A_5, boost.mpl.amg* A_6, boost.detail.variant.aip* A_7)
+    internal static unsafe void Visit(int A_0, int A_1, boost.detail.variant.move_storage* A_2, void* A_3, boost.mpl.zd A_4, boost.za.has_fallback_type_ A_5, boost.mpl.amg* A_6, boost.detail.variant.aip* A_7)
     {
-        nmn();
+        ForcedReturn();
     }
 
-    internal static unsafe void noy(int internal_which, boost.za.move_assigner* visitor, void* storage, byte* t, boost.za.has_fallback_type_ __unnamed004, int __unnamed005)
+    internal static unsafe void VisitAlternative(int internal_which, boost.za.move_assigner* visitor, void* storage, byte* t, boost.za.has_fallback_type_ __unnamed004, int __unnamed005)
     {
         nrt(visitor, (byte*)storage, 1);
     }
 
-    internal static unsafe void noz(int internal_which, boost.za.move_assigner* visitor, void* storage, int* t, boost.za.has_fallback_type_ __unnamed004, int __unnamed005)
+    internal static unsafe void VisitAlternative(int internal_which, boost.za.move_assigner* visitor, void* storage, int* t, boost.za.has_fallback_type_ __unnamed004, int __unnamed005)
     {
         nru(visitor, (int*)storage, 1);
     }
 
-    internal static unsafe void npa(int internal_which, boost.za.move_assigner* visitor, void* storage, std.zx* t, boost.za.has_fallback_type_ __unnamed004, int __unnamed005)
+    internal static unsafe void VisitAlternative(int internal_which, boost.za.move_assigner* visitor, void* storage, std.zx* t, boost.za.has_fallback_type_ __unnamed004, int __unnamed005)
     {
         nrv(visitor, (std.zx*)storage, 1);
     }
 
-    internal static unsafe void npb(int internal_which, boost.za.move_assigner* visitor, void* storage, boost.tuples.zy* t, boost.za.has_fallback_type_ __unnamed004, int __unnamed005)
+    internal static unsafe void VisitAlternative(int internal_which, boost.za.move_assigner* visitor, void* storage, boost.tuples.zy* t, boost.za.has_fallback_type_ __unnamed004, int __unnamed005)
     {
         boost.mpl.zd zd = default(boost.mpl.zd);
         boost.mpl.zb zb = default(boost.mpl.zb);
         nsl(visitor, (boost.tuples.zy*)storage, zb, *(boost.mpl.zb*)gal, zd);
     }
 
-    internal static unsafe void npc(int internal_which, boost.za.move_assigner* visitor, void* storage, std.fd* t, boost.za.has_fallback_type_ __unnamed004, int __unnamed005)
+    internal static unsafe void VisitAlternative(int internal_which, boost.za.move_assigner* visitor, void* storage, std.fd* t, boost.za.has_fallback_type_ __unnamed004, int __unnamed005)
     {
         nrx(visitor, (std.fd*)storage, 1);
     }
 
-    internal static unsafe void npd(int internal_which, boost.za.move_assigner* visitor, void* storage, boost.tuples.zz* t, boost.za.has_fallback_type_ __unnamed004, int __unnamed005)
+    internal static unsafe void VisitAlternative(int internal_which, boost.za.move_assigner* visitor, void* storage, boost.tuples.zz* t, boost.za.has_fallback_type_ __unnamed004, int __unnamed005)
     {
         boost.mpl.zd zd = default(boost.mpl.zd);
         boost.mpl.zb zb = default(boost.mpl.zb);
         nsn(visitor, (boost.tuples.zz*)storage, zb, *(boost.mpl.zb*)gal, zd);
     }
 
-    internal static unsafe void npe(int internal_which, boost.za.move_assigner* visitor, void* storage, std.fa* t, boost.za.has_fallback_type_ __unnamed004, int __unnamed005)
+    internal static unsafe void VisitAlternative(int internal_which, boost.za.move_assigner* visitor, void* storage, std.fa* t, boost.za.has_fallback_type_ __unnamed004, int __unnamed005)
     {
         nrz(visitor, (std.fa*)storage, 1);
     }
 
-    internal static unsafe void npf(int A_0, boost.za.move_assigner* A_1, void* A_2, boost.detail.variant.apply_visitor_unrolled* A_3, boost.za.has_fallback_type_ A_4, int A_5)
+    internal static unsafe void VisitAlternative(int A_0, boost.za.move_assigner* A_1, void* A_2, boost.detail.variant.apply_visitor_unrolled* A_3, boost.za.has_fallback_type_ A_4, int A_5)
     {
-        nmn();
+        ForcedReturn();
     }
 
-    internal static unsafe void npg(int A_0, int A_1, boost.za.move_assigner* A_2, void* A_3, boost.mpl.zd A_4, boost.za.has_fallback_type_ A_5, boost.mpl.amg* A_6, boost.detail.variant.aip* A_7)
+    internal static unsafe void Visit(int A_0, int A_1, boost.za.move_assigner* A_2, void* A_3, boost.mpl.zd A_4, boost.za.has_fallback_type_ A_5, boost.mpl.amg* A_6, boost.detail.variant.aip* A_7)
     {
-        nmn();
+        ForcedReturn();
     }
 
     /// <summary>
@@ -536,7 +536,7 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe std.afv* npt(std.afv* _Arg)
+    internal static unsafe std.wstring_tuple* ForwardWStringTuple(std.wstring_tuple* _Arg)
     {
         return _Arg;
     }
@@ -544,49 +544,49 @@ internal partial class Module1
     /// <summary>
     /// This visitor always reports false for every alternative, whatever the storage holds.
     /// </summary>
-    internal static unsafe bool npu(int internal_which, boost.detail.variant.aif* visitor, void* storage, byte* t, boost.za.has_fallback_type_ __unnamed004, int __unnamed005)
+    internal static unsafe bool VisitAlternative(int internal_which, boost.detail.variant.aif* visitor, void* storage, byte* t, boost.za.has_fallback_type_ __unnamed004, int __unnamed005)
     {
         return false;
     }
 
-    internal static unsafe bool npw(int internal_which, boost.detail.variant.aif* visitor, void* storage, std.zx* t, boost.za.has_fallback_type_ __unnamed004, int __unnamed005)
+    internal static unsafe bool VisitAlternative(int internal_which, boost.detail.variant.aif* visitor, void* storage, std.zx* t, boost.za.has_fallback_type_ __unnamed004, int __unnamed005)
     {
         return false;
     }
 
-    internal static unsafe bool npx(int internal_which, boost.detail.variant.aif* visitor, void* storage, boost.tuples.zy* t, boost.za.has_fallback_type_ __unnamed004, int __unnamed005)
+    internal static unsafe bool VisitAlternative(int internal_which, boost.detail.variant.aif* visitor, void* storage, boost.tuples.zy* t, boost.za.has_fallback_type_ __unnamed004, int __unnamed005)
     {
         return false;
     }
 
-    internal static unsafe bool npy(int internal_which, boost.detail.variant.aif* visitor, void* storage, std.fd* t, boost.za.has_fallback_type_ __unnamed004, int __unnamed005)
+    internal static unsafe bool VisitAlternative(int internal_which, boost.detail.variant.aif* visitor, void* storage, std.fd* t, boost.za.has_fallback_type_ __unnamed004, int __unnamed005)
     {
         return false;
     }
 
-    internal static unsafe bool npz(int internal_which, boost.detail.variant.aif* visitor, void* storage, boost.tuples.zz* t, boost.za.has_fallback_type_ __unnamed004, int __unnamed005)
+    internal static unsafe bool VisitAlternative(int internal_which, boost.detail.variant.aif* visitor, void* storage, boost.tuples.zz* t, boost.za.has_fallback_type_ __unnamed004, int __unnamed005)
     {
         return false;
     }
 
-    internal static unsafe bool nqa(int internal_which, boost.detail.variant.aif* visitor, void* storage, std.fa* t, boost.za.has_fallback_type_ __unnamed004, int __unnamed005)
+    internal static unsafe bool VisitAlternative(int internal_which, boost.detail.variant.aif* visitor, void* storage, std.fa* t, boost.za.has_fallback_type_ __unnamed004, int __unnamed005)
     {
         return false;
     }
 
     /// <summary>
-    /// Past-the-end case for the aif visitor. It calls nnj, which returns false, and also returns
+    /// Past-the-end case for the aif visitor. It calls ForcedReturnFalse, which returns false, and also returns
     /// false itself.
     /// </summary>
-    internal static unsafe bool nqb(int A_0, boost.detail.variant.aif* A_1, void* A_2, boost.detail.variant.apply_visitor_unrolled* A_3, boost.za.has_fallback_type_ A_4, int A_5)
+    internal static unsafe bool VisitAlternative(int A_0, boost.detail.variant.aif* A_1, void* A_2, boost.detail.variant.apply_visitor_unrolled* A_3, boost.za.has_fallback_type_ A_4, int A_5)
     {
-        nnj();
+        ForcedReturnFalse();
         return false;
     }
 
-    internal static unsafe bool nqc(int A_0, int A_1, boost.detail.variant.aif* A_2, void* A_3, boost.mpl.zd A_4, boost.za.has_fallback_type_ A_5, boost.mpl.amg* A_6, boost.detail.variant.aip* A_7)
+    internal static unsafe bool Visit(int A_0, int A_1, boost.detail.variant.aif* A_2, void* A_3, boost.mpl.zd A_4, boost.za.has_fallback_type_ A_5, boost.mpl.amg* A_6, boost.detail.variant.aip* A_7)
     {
-        nnj();
+        ForcedReturnFalse();
         return false;
     }
 
@@ -595,56 +595,56 @@ internal partial class Module1
         nrj(_Ptr, a);
     }
 
-    internal static unsafe void nqp(int __unnamed000, boost.detail.variant.move_storage* visitor, void* storage, std.fd* __unnamed003, boost.mpl.zd __unnamed004)
+    internal static unsafe void InvokeVisitor(int __unnamed000, boost.detail.variant.move_storage* visitor, void* storage, std.fd* __unnamed003, boost.mpl.zd __unnamed004)
     {
-        uek((std.fd*)storage, *(std.fd**)visitor);
+        MoveAssignString((std.fd*)storage, *(std.fd**)visitor);
     }
 
-    internal static unsafe void nqr(int __unnamed000, boost.detail.variant.move_storage* visitor, void* storage, std.fa* __unnamed003, boost.mpl.zd __unnamed004)
+    internal static unsafe void InvokeVisitor(int __unnamed000, boost.detail.variant.move_storage* visitor, void* storage, std.fa* __unnamed003, boost.mpl.zd __unnamed004)
     {
         kdl((std.fa*)storage, *(long*)visitor);
     }
 
-    internal static unsafe void nqs(int __unnamed000, boost.za.move_assigner* visitor, void* storage, byte* __unnamed003, boost.mpl.zd __unnamed004)
+    internal static unsafe void InvokeVisitor(int __unnamed000, boost.za.move_assigner* visitor, void* storage, byte* __unnamed003, boost.mpl.zd __unnamed004)
     {
         nrt(visitor, (byte*)storage, 1);
     }
 
-    internal static unsafe void nqt(int __unnamed000, boost.za.move_assigner* visitor, void* storage, int* __unnamed003, boost.mpl.zd __unnamed004)
+    internal static unsafe void InvokeVisitor(int __unnamed000, boost.za.move_assigner* visitor, void* storage, int* __unnamed003, boost.mpl.zd __unnamed004)
     {
         nru(visitor, (int*)storage, 1);
     }
 
-    internal static unsafe void nqu(int __unnamed000, boost.za.move_assigner* visitor, void* storage, std.zx* __unnamed003, boost.mpl.zd __unnamed004)
+    internal static unsafe void InvokeVisitor(int __unnamed000, boost.za.move_assigner* visitor, void* storage, std.zx* __unnamed003, boost.mpl.zd __unnamed004)
     {
         nrv(visitor, (std.zx*)storage, 1);
     }
 
-    internal static unsafe void nqv(int __unnamed000, boost.za.move_assigner* visitor, void* storage, boost.tuples.zy* __unnamed003, boost.mpl.zd __unnamed004)
+    internal static unsafe void InvokeVisitor(int __unnamed000, boost.za.move_assigner* visitor, void* storage, boost.tuples.zy* __unnamed003, boost.mpl.zd __unnamed004)
     {
         boost.mpl.zd zd = default(boost.mpl.zd);
         boost.mpl.zb zb = default(boost.mpl.zb);
         nsl(visitor, (boost.tuples.zy*)storage, zb, *(boost.mpl.zb*)gal, zd);
     }
 
-    internal static unsafe void nqw(int __unnamed000, boost.za.move_assigner* visitor, void* storage, std.fd* __unnamed003, boost.mpl.zd __unnamed004)
+    internal static unsafe void InvokeVisitor(int __unnamed000, boost.za.move_assigner* visitor, void* storage, std.fd* __unnamed003, boost.mpl.zd __unnamed004)
     {
         nrx(visitor, (std.fd*)storage, 1);
     }
 
-    internal static unsafe void nqx(int __unnamed000, boost.za.move_assigner* visitor, void* storage, boost.tuples.zz* __unnamed003, boost.mpl.zd __unnamed004)
+    internal static unsafe void InvokeVisitor(int __unnamed000, boost.za.move_assigner* visitor, void* storage, boost.tuples.zz* __unnamed003, boost.mpl.zd __unnamed004)
     {
         boost.mpl.zd zd = default(boost.mpl.zd);
         boost.mpl.zb zb = default(boost.mpl.zb);
         nsn(visitor, (boost.tuples.zz*)storage, zb, *(boost.mpl.zb*)gal, zd);
     }
 
-    internal static unsafe void nqy(int __unnamed000, boost.za.move_assigner* visitor, void* storage, std.fa* __unnamed003, boost.mpl.zd __unnamed004)
+    internal static unsafe void InvokeVisitor(int __unnamed000, boost.za.move_assigner* visitor, void* storage, std.fa* __unnamed003, boost.mpl.zd __unnamed004)
     {
         nrz(visitor, (std.fa*)storage, 1);
     }
 
-    internal static unsafe std.fd* nqz(std.fd* _Val)
+    internal static unsafe std.fd* MoveString(std.fd* _Val)
     {
         return _Val;
     }
@@ -653,136 +653,136 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe bool nrc(int __unnamed000, boost.detail.variant.aif* visitor, void* storage, byte* __unnamed003, boost.mpl.zd __unnamed004)
+    internal static unsafe bool InvokeVisitor(int __unnamed000, boost.detail.variant.aif* visitor, void* storage, byte* __unnamed003, boost.mpl.zd __unnamed004)
     {
         return false;
     }
 
-    internal static unsafe bool nre(int __unnamed000, boost.detail.variant.aif* visitor, void* storage, std.zx* __unnamed003, boost.mpl.zd __unnamed004)
+    internal static unsafe bool InvokeVisitor(int __unnamed000, boost.detail.variant.aif* visitor, void* storage, std.zx* __unnamed003, boost.mpl.zd __unnamed004)
     {
         return false;
     }
 
-    internal static unsafe bool nrf(int __unnamed000, boost.detail.variant.aif* visitor, void* storage, boost.tuples.zy* __unnamed003, boost.mpl.zd __unnamed004)
+    internal static unsafe bool InvokeVisitor(int __unnamed000, boost.detail.variant.aif* visitor, void* storage, boost.tuples.zy* __unnamed003, boost.mpl.zd __unnamed004)
     {
         return false;
     }
 
-    internal static unsafe bool nrg(int __unnamed000, boost.detail.variant.aif* visitor, void* storage, std.fd* __unnamed003, boost.mpl.zd __unnamed004)
+    internal static unsafe bool InvokeVisitor(int __unnamed000, boost.detail.variant.aif* visitor, void* storage, std.fd* __unnamed003, boost.mpl.zd __unnamed004)
     {
         return false;
     }
 
-    internal static unsafe bool nrh(int __unnamed000, boost.detail.variant.aif* visitor, void* storage, boost.tuples.zz* __unnamed003, boost.mpl.zd __unnamed004)
+    internal static unsafe bool InvokeVisitor(int __unnamed000, boost.detail.variant.aif* visitor, void* storage, boost.tuples.zz* __unnamed003, boost.mpl.zd __unnamed004)
     {
         return false;
     }
 
-    internal static unsafe bool nri(int __unnamed000, boost.detail.variant.aif* visitor, void* storage, std.fa* __unnamed003, boost.mpl.zd __unnamed004)
+    internal static unsafe bool InvokeVisitor(int __unnamed000, boost.detail.variant.aif* visitor, void* storage, std.fa* __unnamed003, boost.mpl.zd __unnamed004)
     {
         return false;
     }
 
-    internal static unsafe std.fd* nrk(std.fd* t)
+    internal static unsafe std.fd* ForwardString(std.fd* t)
     {
         return t;
     }
 
-    internal static unsafe std.fa* nrl(std.fa* t)
+    internal static unsafe std.fa* ForwardWString(std.fa* t)
     {
         return t;
     }
 
-    internal static unsafe void nrq(boost.detail.variant.move_storage* a, std.fd* lhs_content, int __unnamed001)
+    internal static unsafe void InternalVisit(boost.detail.variant.move_storage* a, std.fd* lhs_content, int __unnamed001)
     {
-        uek(lhs_content, *(std.fd**)a);
+        MoveAssignString(lhs_content, *(std.fd**)a);
     }
 
-    internal static unsafe void nrs(boost.detail.variant.move_storage* a, std.fa* lhs_content, int __unnamed001)
+    internal static unsafe void InternalVisit(boost.detail.variant.move_storage* a, std.fa* lhs_content, int __unnamed001)
     {
         kdl(lhs_content, *(long*)a);
     }
 
-    internal static unsafe void nrw(boost.za.move_assigner* a, boost.tuples.zy* rhs_content, int __unnamed001)
+    internal static unsafe void InternalVisit(boost.za.move_assigner* a, boost.tuples.zy* rhs_content, int __unnamed001)
     {
         boost.mpl.zd zd = default(boost.mpl.zd);
         boost.mpl.zb zb = default(boost.mpl.zb);
         nsl(a, rhs_content, zb, *(boost.mpl.zb*)gal, zd);
     }
 
-    internal static unsafe void nry(boost.za.move_assigner* a, boost.tuples.zz* rhs_content, int __unnamed001)
+    internal static unsafe void InternalVisit(boost.za.move_assigner* a, boost.tuples.zz* rhs_content, int __unnamed001)
     {
         boost.mpl.zd zd = default(boost.mpl.zd);
         boost.mpl.zb zb = default(boost.mpl.zb);
         nsn(a, rhs_content, zb, *(boost.mpl.zb*)gal, zd);
     }
 
-    internal static unsafe bool nsa(boost.detail.variant.aif* a, byte* operand, int __unnamed001)
+    internal static unsafe bool InternalVisit(boost.detail.variant.aif* a, byte* operand, int __unnamed001)
     {
         return false;
     }
 
-    internal static unsafe bool nsc(boost.detail.variant.aif* a, std.zx* operand, int __unnamed001)
+    internal static unsafe bool InternalVisit(boost.detail.variant.aif* a, std.zx* operand, int __unnamed001)
     {
         return false;
     }
 
-    internal static unsafe bool nsd(boost.detail.variant.aif* a, boost.tuples.zy* operand, int __unnamed001)
+    internal static unsafe bool InternalVisit(boost.detail.variant.aif* a, boost.tuples.zy* operand, int __unnamed001)
     {
         return false;
     }
 
-    internal static unsafe bool nse(boost.detail.variant.aif* a, std.fd* operand, int __unnamed001)
+    internal static unsafe bool InternalVisit(boost.detail.variant.aif* a, std.fd* operand, int __unnamed001)
     {
         return false;
     }
 
-    internal static unsafe bool nsf(boost.detail.variant.aif* a, boost.tuples.zz* operand, int __unnamed001)
+    internal static unsafe bool InternalVisit(boost.detail.variant.aif* a, boost.tuples.zz* operand, int __unnamed001)
     {
         return false;
     }
 
-    internal static unsafe bool nsg(boost.detail.variant.aif* a, std.fa* operand, int __unnamed001)
+    internal static unsafe bool InternalVisit(boost.detail.variant.aif* a, std.fa* operand, int __unnamed001)
     {
         return false;
     }
 
-    internal static unsafe byte* nsh(byte* t)
+    internal static unsafe byte* ForwardByte(byte* t)
     {
         return t;
     }
 
-    internal static unsafe sbyte* nsq(sbyte* _Arg)
+    internal static unsafe sbyte* PassCharArg(sbyte* _Arg)
     {
         return _Arg;
     }
 
-    internal static unsafe bool nsr(boost.detail.variant.ags* a, byte* A_0)
+    internal static unsafe bool VisitOperand(boost.detail.variant.ags* a, byte* A_0)
     {
         return false;
     }
 
-    internal static unsafe bool nss(boost.detail.variant.ags* a, std.zx* A_0)
+    internal static unsafe bool VisitOperand(boost.detail.variant.ags* a, std.zx* A_0)
     {
         return false;
     }
 
-    internal static unsafe bool nst(boost.detail.variant.ags* a, boost.tuples.zy* A_0)
+    internal static unsafe bool VisitOperand(boost.detail.variant.ags* a, boost.tuples.zy* A_0)
     {
         return false;
     }
 
-    internal static unsafe bool nsu(boost.detail.variant.ags* a, std.fd* A_0)
+    internal static unsafe bool VisitOperand(boost.detail.variant.ags* a, std.fd* A_0)
     {
         return false;
     }
 
-    internal static unsafe bool nsv(boost.detail.variant.ags* a, boost.tuples.zz* A_0)
+    internal static unsafe bool VisitOperand(boost.detail.variant.ags* a, boost.tuples.zz* A_0)
     {
         return false;
     }
 
-    internal static unsafe bool nsw(boost.detail.variant.ags* a, std.fa* A_0)
+    internal static unsafe bool VisitOperand(boost.detail.variant.ags* a, std.fa* A_0)
     {
         return false;
     }
@@ -791,7 +791,7 @@ internal partial class Module1
     /// Computes pxl of one less than the value, then adds one. Passing 0 makes _Value - 1 wrap to
     /// ulong.MaxValue before pxl sees it, so 0 is not a plain edge case here.
     /// </summary>
-    internal static uint nte(ulong _Value)
+    internal static uint CeilLog2(ulong _Value)
     {
         return pxl(_Value - 1) + 1;
     }
@@ -800,19 +800,19 @@ internal partial class Module1
     /// Keeps only the character pointer in the first 8 bytes of a. The container argument is
     /// ignored.
     /// </summary>
-    internal static unsafe std.dy* nth(std.dy* a, char* _Parg, std._Container_base0* _Pstring)
+    internal static unsafe std.wstring_const_iterator* ConstructWStringConstIterator(std.wstring_const_iterator* a, char* _Parg, std._Container_base0* _Pstring)
     {
         *(long*)a = (long)_Parg;
         return a;
     }
 
-    internal static unsafe std.yu* nti(std.yu* a, char* A_0, std._Container_base0* A_1)
+    internal static unsafe std.wstring_iterator* ConstructWStringIterator(std.wstring_iterator* a, char* A_0, std._Container_base0* A_1)
     {
         *(long*)a = (long)A_0;
         return a;
     }
 
-    internal static unsafe char* ntj(char* _Ptr)
+    internal static unsafe char* UnfancyWChar(char* _Ptr)
     {
         return _Ptr;
     }
@@ -821,7 +821,7 @@ internal partial class Module1
     /// Fills b with the value kcp reads from a, with a viewed as std.ik, and returns b so the call
     /// can be used in an expression.
     /// </summary>
-    internal static unsafe std.yu* ntk(std.fa* a, std.yu* b)
+    internal static unsafe std.wstring_iterator* WStringBegin(std.fa* a, std.wstring_iterator* b)
     {
         *(long*)b = kcp((std.ik*)a);
         return b;
@@ -831,7 +831,7 @@ internal partial class Module1
     /// True only when pxt returns 0 for str1 against the value pya reads from str2. str2 is
     /// reinterpreted as ATL.ks for that read.
     /// </summary>
-    internal static unsafe bool ntm(ATL.iy* str1, ATL.iy* str2)
+    internal static unsafe bool CStringEquals(ATL.CStringT* str1, ATL.CStringT* str2)
     {
         return pxt(str1, pya((ATL.ks*)str2)) == 0;
     }
@@ -858,7 +858,7 @@ internal partial class Module1
     /// skipped, so the object is not cleared before kih copies from itself. Returns the destination
     /// so calls can be chained.
     /// </summary>
-    internal static unsafe std.fd* uek(std.fd* a, std.fd* _Right)
+    internal static unsafe std.fd* MoveAssignString(std.fd* a, std.fd* _Right)
     {
         std.fd* _Left = a;
         if (_Left != _Right)
@@ -871,17 +871,17 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe char* ntt(std.fa* a)
+    internal static unsafe char* WStringCStr(std.fa* a)
     {
         return ube((std.ik*)a);
     }
 
-    internal static unsafe void ntw(Meldator.Bim2.AllplanPlugin.AldeMexApp* a)
+    internal static unsafe void DestroyApp(Meldator.Bim2.AllplanPlugin.AldeMexApp* a)
     {
         pzt((Allplan.IFW.Input.BaseInteractorWinApp*)a);
     }
 
-    internal static unsafe AFX_MSGMAP* ntz(Meldator.Bim2.AllplanPlugin.AldeMexApp* a)
+    internal static unsafe AFX_MSGMAP* GetMessageMap(Meldator.Bim2.AllplanPlugin.AldeMexApp* a)
     {
         return nua();
     }
@@ -889,7 +889,7 @@ internal partial class Module1
     /// <summary>
     /// Calls pzk on the base interactor application and always reports success by returning 1.
     /// </summary>
-    internal static unsafe int nuf(Meldator.Bim2.AllplanPlugin.AldeMexApp* a)
+    internal static unsafe int AppInitInstance(Meldator.Bim2.AllplanPlugin.AldeMexApp* a)
     {
         pzk((Allplan.IFW.Input.BaseInteractorWinApp*)a);
         return 1;
@@ -913,19 +913,19 @@ internal partial class Module1
         return 0u;
     }
 
-    internal static unsafe void nuq(CObject* a, CArchive* ar)
+    internal static unsafe void Serialize(CObject* a, CArchive* ar)
     {
     }
 
-    internal static unsafe void nur(CObject* a)
+    internal static unsafe void AssertValid(CObject* a)
     {
     }
 
-    internal static unsafe void nus(CObject* a, CDumpContext* dc)
+    internal static unsafe void Dump(CObject* a, CDumpContext* dc)
     {
     }
 
-    internal static unsafe void nut(void* p)
+    internal static unsafe void DeleteCObject(void* p)
     {
         delete(p);
     }
@@ -934,7 +934,7 @@ internal partial class Module1
     /// Exception-link cleanup passes straight to AfxTryCleanup. The link argument itself is not
     /// read.
     /// </summary>
-    internal static unsafe void nuu(AFX_EXCEPTION_LINK* a)
+    internal static unsafe void DestroyExceptionLink(AFX_EXCEPTION_LINK* a)
     {
         AfxTryCleanup();
     }
@@ -956,7 +956,7 @@ internal partial class Module1
     /// <summary>
     /// Sends interactor message 22 with this factory as its argument.
     /// </summary>
-    internal static unsafe void nuz(Meldator.Bim2.AllplanPlugin.MeldatorInteractorFactory* a)
+    internal static unsafe void SendFactoryMessage(Meldator.Bim2.AllplanPlugin.MeldatorInteractorFactory* a)
     {
         pxm((eInteractorMessage)22, a);
     }

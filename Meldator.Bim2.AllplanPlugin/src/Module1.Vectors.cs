@@ -38,10 +38,10 @@ internal partial class Module1
   internal static unsafe std.mz* GetUIntPairAllocatorConst(std.nr* a) => (std.mz*) a;
 
   /// <summary>
-  /// The byte count passed to kjt must match the one given to kjg at allocation time: 4 bytes per
+  /// The byte count passed to delete must match the one given to @new at allocation time: 4 bytes per
   /// uint.
   /// </summary>
-  internal static unsafe void DeallocateUInts(std.mz* a, uint* _Ptr, ulong _Count) => kjt((void*) _Ptr, _Count * 4UL);
+  internal static unsafe void DeallocateUInts(std.mz* a, uint* _Ptr, ulong _Count) => delete((void*) _Ptr, _Count * 4UL);
 
   /// <summary>
   /// The bool exponent acts as 1 or 0, so the result is either the base itself or 1.0. Pow(0, 0)
@@ -160,8 +160,8 @@ internal partial class Module1
   {
     ulong num = *_Count;
     if (num > 4611686018427387903UL)
-      kjd();
-    return (uint*) kjg(num * 4UL);
+      ThrowBadArrayNewLength();
+    return (uint*) @new(num * 4UL);
   }
 
   internal static unsafe void CleanupContainerProxy(std.pl* a)
@@ -178,8 +178,8 @@ internal partial class Module1
   internal static unsafe uint* AllocateUInts(std.mz* a, ulong _Count)
   {
     if (_Count > 4611686018427387903UL)
-      kjd();
-    return (uint*) kjg(_Count * 4UL);
+      ThrowBadArrayNewLength();
+    return (uint*) @new(_Count * 4UL);
   }
 
   internal static unsafe std.mz* PassUIntAllocator(std.mz* _Arg) => _Arg;
@@ -231,13 +231,13 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// Throws through kjd rather than return a byte size that would wrap. For example, 10 uints give
+  /// Throws through ThrowBadArrayNewLength rather than return a byte size that would wrap. For example, 10 uints give
   /// 40 bytes.
   /// </summary>
   internal static ulong UIntByteSize(ulong _Count)
   {
     if (_Count > 4611686018427387903UL)
-      kjd();
+      ThrowBadArrayNewLength();
     return _Count * 4UL;
   }
 
@@ -363,20 +363,20 @@ internal partial class Module1
   /// Doubles and points both take 8 bytes per element. A point is a single rep pointer, which is
   /// why DeallocatePoints uses the same factor.
   /// </summary>
-  internal static unsafe void DeallocateDoubles(std.wo* a, double* _Ptr, ulong _Count) => kjt((void*) _Ptr, _Count * 8UL);
+  internal static unsafe void DeallocateDoubles(std.wo* a, double* _Ptr, ulong _Count) => delete((void*) _Ptr, _Count * 8UL);
 
   internal static unsafe std.wl* GetPointPairAllocator(std.wp* a) => (std.wl*) a;
 
   internal static unsafe std.wl* GetPointPairAllocatorConst(std.wp* a) => (std.wl*) a;
 
-  internal static unsafe void DeallocatePoints(std.wl* a, wi* _Ptr, ulong _Count) => kjt((void*) _Ptr, _Count * 8UL);
+  internal static unsafe void DeallocatePoints(std.wl* a, wi* _Ptr, ulong _Count) => delete((void*) _Ptr, _Count * 8UL);
 
   internal static unsafe std.wm* GetBowPairAllocator(std.wq* a) => (std.wm*) a;
 
   /// <summary>
   /// Each Bow occupies 32 bytes. This must agree with AllocateBows and AllocateBowsForCount.
   /// </summary>
-  internal static unsafe void DeallocateBows(std.wm* a, Meldator.Bim2.AllplanPlugin.Bow* _Ptr, ulong _Count) => kjt((void*) _Ptr, _Count * 32UL /*0x20*/);
+  internal static unsafe void DeallocateBows(std.wm* a, Meldator.Bim2.AllplanPlugin.Bow* _Ptr, ulong _Count) => delete((void*) _Ptr, _Count * 32UL);
 
   internal static unsafe std.wn* GetCylinderPairAllocator(std.wr* a) => (std.wn*) a;
 
@@ -384,7 +384,7 @@ internal partial class Module1
   /// Each Cylinder occupies 24 bytes. This must agree with AllocateCylinders,
   /// AllocateCylindersForCount and DeleteCylinder.
   /// </summary>
-  internal static unsafe void DeallocateCylinders(std.wn* a, Meldator.Bim2.AllplanPlugin.Cylinder* _Ptr, ulong _Count) => kjt((void*) _Ptr, _Count * 24UL);
+  internal static unsafe void DeallocateCylinders(std.wn* a, Meldator.Bim2.AllplanPlugin.Cylinder* _Ptr, ulong _Count) => delete((void*) _Ptr, _Count * 24UL);
 
   internal static unsafe std.wo* GetDoublePairAllocator(std.ws* a) => (std.wo*) a;
 
@@ -492,8 +492,8 @@ internal partial class Module1
   {
     ulong num = *_Count;
     if (num > 2305843009213693951UL)
-      kjd();
-    return (wi*) kjg(num * 8UL);
+      ThrowBadArrayNewLength();
+    return (wi*) @new(num * 8UL);
   }
 
   internal static unsafe void OrphanDoubleRange(std.wg* a, double* A_0, double* A_1)
@@ -509,8 +509,8 @@ internal partial class Module1
   internal static unsafe wi* AllocatePoints(std.wl* a, ulong _Count)
   {
     if (_Count > 2305843009213693951UL)
-      kjd();
-    return (wi*) kjg(_Count * 8UL);
+      ThrowBadArrayNewLength();
+    return (wi*) @new(_Count * 8UL);
   }
 
   internal static unsafe void OrphanBowRange(std.wj* a, Meldator.Bim2.AllplanPlugin.Bow* A_0, Meldator.Bim2.AllplanPlugin.Bow* A_1)
@@ -569,8 +569,8 @@ internal partial class Module1
   {
     ulong num = *_Count;
     if (num > 2305843009213693951UL)
-      kjd();
-    return (double*) kjg(num * 8UL);
+      ThrowBadArrayNewLength();
+    return (double*) @new(num * 8UL);
   }
 
   internal static unsafe double* UnfancyDouble(double* _Ptr) => _Ptr;
@@ -609,8 +609,8 @@ internal partial class Module1
   {
     ulong num = *_Count;
     if (num > 576460752303423487UL)
-      kjd();
-    return (Meldator.Bim2.AllplanPlugin.Bow*) kjg(num * 32UL /*0x20*/);
+      ThrowBadArrayNewLength();
+    return (Meldator.Bim2.AllplanPlugin.Bow*) @new(num * 32UL /*0x20*/);
   }
 
   internal static unsafe Meldator.Bim2.AllplanPlugin.Bow* GetBowIterator(Meldator.Bim2.AllplanPlugin.Bow** _It) => *_It;
@@ -633,8 +633,8 @@ internal partial class Module1
   {
     ulong num = *_Count;
     if (num > 768614336404564650UL)
-      kjd();
-    return (Meldator.Bim2.AllplanPlugin.Cylinder*) kjg(num * 24UL);
+      ThrowBadArrayNewLength();
+    return (Meldator.Bim2.AllplanPlugin.Cylinder*) @new(num * 24UL);
   }
 
   internal static unsafe Meldator.Bim2.AllplanPlugin.Cylinder* GetCylinderIterator(Meldator.Bim2.AllplanPlugin.Cylinder** _It) => *_It;
@@ -687,22 +687,22 @@ internal partial class Module1
   internal static unsafe double* AllocateDoubles(std.wo* a, ulong _Count)
   {
     if (_Count > 2305843009213693951UL)
-      kjd();
-    return (double*) kjg(_Count * 8UL);
+      ThrowBadArrayNewLength();
+    return (double*) @new(_Count * 8UL);
   }
 
   internal static unsafe Meldator.Bim2.AllplanPlugin.Bow* AllocateBows(std.wm* a, ulong _Count)
   {
     if (_Count > 576460752303423487UL)
-      kjd();
-    return (Meldator.Bim2.AllplanPlugin.Bow*) kjg(_Count * 32UL /*0x20*/);
+      ThrowBadArrayNewLength();
+    return (Meldator.Bim2.AllplanPlugin.Bow*) @new(_Count * 32UL /*0x20*/);
   }
 
   internal static unsafe Meldator.Bim2.AllplanPlugin.Cylinder* AllocateCylinders(std.wn* a, ulong _Count)
   {
     if (_Count > 768614336404564650UL)
-      kjd();
-    return (Meldator.Bim2.AllplanPlugin.Cylinder*) kjg(_Count * 24UL);
+      ThrowBadArrayNewLength();
+    return (Meldator.Bim2.AllplanPlugin.Cylinder*) @new(_Count * 24UL);
   }
 
   internal static unsafe double* ForwardDoubleValue(double* _Val) => _Val;

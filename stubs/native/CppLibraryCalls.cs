@@ -19,17 +19,17 @@ internal partial class Module1
     internal static void kmo(ulong _Ptr) { }
     internal static void kmr(ulong _Ptr) { }
     internal static void knh(ulong _Ptr) { }
-    internal static unsafe void kqa(std.lx* a, ulong _Newcapacity) { }
-    internal static unsafe void kqd(std.mb* a, ulong _Newcapacity) { }
-    internal static unsafe void kqi(std.mp* a, ulong _Newcapacity) { }
+    internal static unsafe void kqa(std.vector_BRep3D* a, ulong _Newcapacity) { }
+    internal static unsafe void kqd(std.vector_Point2D* a, ulong _Newcapacity) { }
+    internal static unsafe void kqi(std.vector_Point3D* a, ulong _Newcapacity) { }
     internal static unsafe void kya(std.fd* a, std.fd* _Right) { }
     internal static unsafe long kyk(std.ri* a, boost.exception_detail.type_info_* _Keyval) => 0;
-    internal static unsafe void kyz(std.rn* _Ptr, std.piecewise_construct_t* a, std.rm* b, std.po* e) { }
-    internal static unsafe void kzu(boost.exception_detail.ql* a, long x) { }
+    internal static unsafe void kyz(std.error_info_map_value* _Ptr, std.piecewise_construct_t* a, std.type_info_tuple* b, std.empty_tuple* e) { }
+    internal static unsafe void kzu(boost.exception_detail.refcount_ptr* a, long x) { }
     internal static unsafe void kzy(std.rv* a) { }
     internal static unsafe bool laz(boost.exception_detail.type_info_* _Left, boost.exception_detail.type_info_* _Right) => _Left == _Right;
-    internal static unsafe std.rn* lbt(std.rn* _Location, std.ry* a) => _Location;
-    internal static unsafe void lcq(std.ri* a, std.sh* b, std.ry* _Val) { }
+    internal static unsafe std.error_info_map_value* lbt(std.error_info_map_value* _Location, std.error_info_pair* a) => _Location;
+    internal static unsafe void lcq(std.ri* a, std.error_info_map_insert_result* b, std.error_info_pair* _Val) { }
     internal static unsafe void mbc(std.mf* a) { }
     internal static unsafe void mcj(std.mf* a, ulong _Newcapacity) { }
     internal static unsafe void mcm(std.vw* a, long _Off) { }
@@ -73,6 +73,6 @@ internal partial class Module1
     // MFC and ATL
     internal static void AfxTryCleanup() { }
     internal static unsafe AFX_MSGMAP* nua() => null;
-    internal static unsafe int pxt(ATL.iy* a, char* psz) => 0;
+    internal static unsafe int pxt(ATL.CStringT* a, char* psz) => 0;
     internal static unsafe char* pya(ATL.ks* a) => null;
 }

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace ATL
 {
-    internal struct iy { }
+    internal struct CStringT { }
     internal struct ks { }
 }
 
@@ -16,12 +16,12 @@ namespace av
 namespace boost
 {
     internal struct ajr { }
-    internal struct oy { }
+    internal struct shared_ptr { }
 }
 
 namespace boost.detail
 {
-    internal struct rx { }
+    internal struct sp_counted_impl_p { }
     internal struct shared_count { }
     internal struct sp_any_pointer { }
     internal struct sp_counted_base { }
@@ -43,7 +43,7 @@ namespace boost.exception_detail
 {
     internal struct error_info_base { }
     internal struct error_info_container { }
-    internal struct ql { }
+    internal struct refcount_ptr { }
     internal struct type_info_ { }
 }
 
@@ -76,9 +76,9 @@ namespace std
     internal struct _Iterator_base0 { }
     internal struct aca { }
     internal struct adx { }
-    internal struct afv { }
-    internal struct ajg { }
-    internal struct dy { }
+    internal struct wstring_tuple { }
+    internal struct wstring_tuple_val { }
+    internal struct wstring_const_iterator { }
     internal struct dz { }
     internal struct fa { }
     internal struct fd { }
@@ -86,14 +86,14 @@ namespace std
     internal struct ik { }
     internal struct ios_base { }
     internal struct iw { }
-    internal struct lj { }
-    internal struct lk { }
-    internal struct lx { }
-    internal struct mb { }
-    internal struct mc { }
+    internal struct curve_list_iterator { }
+    internal struct exception_context_list_iterator { }
+    internal struct vector_BRep3D { }
+    internal struct vector_Point2D { }
+    internal struct curve_list { }
     internal struct mf { }
-    internal struct mk { }
-    internal struct mp { }
+    internal struct exception_context_list { }
+    internal struct vector_Point3D { }
     internal struct mr { }
     internal struct mt { }
     internal struct mv { }
@@ -103,13 +103,13 @@ namespace std
     internal struct na { }
     internal struct nc { }
     internal struct nh { }
-    internal struct ni { }
-    internal struct nj { }
-    internal struct nn { }
-    internal struct nq { }
+    internal struct curve_list_val { }
+    internal struct vector_BRep3D_pair { }
+    internal struct vector_Point2D_pair { }
+    internal struct curve_list_pair { }
     internal struct nr { }
-    internal struct ns { }
-    internal struct nv { }
+    internal struct exception_context_list_pair { }
+    internal struct vector_Point3D_pair { }
     internal struct ol { }
     internal struct om { }
     internal struct os { }
@@ -117,24 +117,24 @@ namespace std
     internal struct pd { }
     internal struct piecewise_construct_t { }
     internal struct pl { }
-    internal struct po { }
+    internal struct empty_tuple { }
     internal struct rb { }
     internal struct ri { }
     internal struct rj { }
-    internal struct rk { }
-    internal struct rm { }
-    internal struct rn { }
+    internal struct error_info_map_iterator { }
+    internal struct type_info_tuple { }
+    internal struct error_info_map_value { }
     internal struct rp { }
-    internal struct rr { }
-    internal struct rt { }
+    internal struct type_info_tuple_val { }
+    internal struct error_info_map { }
     internal struct ru { }
     internal struct rv { }
-    internal struct ry { }
+    internal struct error_info_pair { }
     internal struct sa { }
-    internal struct sb { }
-    internal struct sd { }
-    internal struct sg { }
-    internal struct sh { }
+    internal struct error_info_map_compare_pair { }
+    internal struct error_info_map_node_pair { }
+    internal struct error_info_map_unchecked_iterator { }
+    internal struct error_info_map_insert_result { }
     internal struct ss { }
     internal struct tb { }
     internal struct td { }
@@ -159,7 +159,7 @@ namespace std
     internal struct wr { }
     internal struct ws { }
     internal struct xf { }
-    internal struct yu { }
+    internal struct wstring_iterator { }
     internal struct yy { }
     internal struct zx { }
 }

@@ -8,14 +8,14 @@ using System.Runtime.InteropServices;
 internal partial class Module1
 {
     /// <summary>
-    /// Every block handed out by kjg and not yet freed, with its byte size.
+    /// Every block handed out by @new and not yet freed, with its byte size.
     /// </summary>
     internal static readonly Dictionary<IntPtr, ulong> LiveBlocks = new Dictionary<IntPtr, ulong>();
 
     /// <summary>
     /// operator new: a block of _Size bytes.
     /// </summary>
-    internal static unsafe void* kjg(ulong _Size)
+    internal static unsafe void* @new(ulong _Size)
     {
         var block = Marshal.AllocHGlobal(new IntPtr((long)Math.Max(_Size, 1UL)));
         lock (LiveBlocks)
@@ -26,7 +26,7 @@ internal partial class Module1
     /// <summary>
     /// Sized operator delete: the size must be the one the block was allocated with.
     /// </summary>
-    internal static unsafe void kjt(void* _Block, ulong _Size)
+    internal static unsafe void delete(void* _Block, ulong _Size)
     {
         lock (LiveBlocks)
         {
@@ -37,8 +37,6 @@ internal partial class Module1
         }
         delete(_Block);
     }
-
-    internal static unsafe void delete(void* _Block, ulong _Size) => kjt(_Block, _Size);
 
     /// <summary>
     /// Plain operator delete; a null pointer is ignored.
@@ -58,7 +56,7 @@ internal partial class Module1
     /// <summary>
     /// std::bad_array_new_length: the element count times the element size does not fit.
     /// </summary>
-    internal static void kjd() => throw new OverflowException("bad array new length");
+    internal static void ThrowBadArrayNewLength() => throw new OverflowException("bad array new length");
 
     internal static void kpz() => throw new ArgumentOutOfRangeException("_Newcapacity", "vector too long");
 
