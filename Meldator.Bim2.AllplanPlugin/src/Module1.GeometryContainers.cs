@@ -424,7 +424,7 @@ internal partial class Module1 {
         if (num > 576460752303423487UL) {
             ThrowBadArrayNewLength();
         }
-        return (Allplan.Geometry.BRep3D*)(void*)@new(num * 32UL);
+        return (Allplan.Geometry.BRep3D*)@new(num * 32UL);
     }
     /// <summary>
     /// Allocation for 16-byte Point2D values with the count read through a pointer.
@@ -434,7 +434,7 @@ internal partial class Module1 {
         if (num > 1152921504606846975UL) {
             ThrowBadArrayNewLength();
         }
-        return (Allplan.Geometry.Point2D*)(void*)@new(num * 16UL);
+        return (Allplan.Geometry.Point2D*)@new(num * 16UL);
     }
     /// <summary>
     /// Allocation for 24-byte Point3D values with the count read through a pointer.
@@ -444,7 +444,7 @@ internal partial class Module1 {
         if (num > 768614336404564650UL) {
             ThrowBadArrayNewLength();
         }
-        return (Allplan.Geometry.Point3D*)(void*)@new(num * 24UL);
+        return (Allplan.Geometry.Point3D*)@new(num * 24UL);
     }
     internal static unsafe void ksm(std.pa* a) {
     }
@@ -456,7 +456,7 @@ internal partial class Module1 {
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool CurveListIteratorsEqual(std.curve_list_iterator* a, std.curve_list_iterator* _Right) {
-        return (byte)((*(long*)a == *(long*)_Right) ? 1 : 0) != 0;
+        return *(long*)a == *(long*)_Right;
     }
     /// <summary>
     /// Returns the address of the ICurve pointer stored 16 bytes into the current node, past its
@@ -469,19 +469,19 @@ internal partial class Module1 {
         if (_Count > 576460752303423487UL) {
             ThrowBadArrayNewLength();
         }
-        return (Allplan.Geometry.BRep3D*)(void*)@new(_Count * 32UL);
+        return (Allplan.Geometry.BRep3D*)@new(_Count * 32UL);
     }
     internal static unsafe Allplan.Geometry.Point2D* AllocatePoint2Ds(std.mw* a, ulong _Count) {
         if (_Count > 1152921504606846975UL) {
             ThrowBadArrayNewLength();
         }
-        return (Allplan.Geometry.Point2D*)(void*)@new(_Count * 16UL);
+        return (Allplan.Geometry.Point2D*)@new(_Count * 16UL);
     }
     internal static unsafe Allplan.Geometry.Point3D* AllocatePoint3Ds(std.nc* a, ulong _Count) {
         if (_Count > 768614336404564650UL) {
             ThrowBadArrayNewLength();
         }
-        return (Allplan.Geometry.Point3D*)(void*)@new(_Count * 24UL);
+        return (Allplan.Geometry.Point3D*)@new(_Count * 24UL);
     }
     internal static unsafe Allplan.Geometry.BRep3D** MoveBRep3DPointer(Allplan.Geometry.BRep3D** _Arg) {
         return _Arg;
@@ -689,7 +689,7 @@ internal partial class Module1 {
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool CharEq(sbyte _Left, sbyte _Right) {
-        return (byte)((_Left == _Right) ? 1 : 0) != 0;
+        return _Left == _Right;
     }
     /// <summary>
     /// Maps -1 to 0 and passes every other value through unchanged.
@@ -830,7 +830,7 @@ internal partial class Module1 {
     }
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ErrorInfoIteratorsEqual(std.error_info_map_iterator* a, std.error_info_map_iterator* _Right) {
-        return (byte)((*(long*)a == *(long*)_Right) ? 1 : 0) != 0;
+        return *(long*)a == *(long*)_Right;
     }
     /// <summary>
     /// Starts empty with a null count pointer, so nothing will be released later.

@@ -41,15 +41,15 @@ internal partial class Module1
   /// The byte count passed to delete must match the one given to @new at allocation time: 4 bytes per
   /// uint.
   /// </summary>
-  internal static unsafe void DeallocateUInts(std.mz* a, uint* _Ptr, ulong _Count) => delete((void*) _Ptr, _Count * 4UL);
+  internal static unsafe void DeallocateUInts(std.mz* a, uint* _Ptr, ulong _Count) => delete(_Ptr, _Count * 4UL);
 
   /// <summary>
   /// The bool exponent acts as 1 or 0, so the result is either the base itself or 1.0. Pow(0, 0)
   /// also gives 1.0.
   /// </summary>
-  internal static double PowIntBool(int _Left, [MarshalAs(UnmanagedType.U1)] bool _Right) => Math.Pow((double) _Left, _Right ? 1.0 : 0.0);
+  internal static double PowIntBool(int _Left, [MarshalAs(UnmanagedType.U1)] bool _Right) => Math.Pow(_Left, _Right ? 1.0 : 0.0);
 
-  internal static double PowDoubleInt(double _Left, int _Right) => Math.Pow(_Left, (double) _Right);
+  internal static double PowDoubleInt(double _Left, int _Right) => Math.Pow(_Left, _Right);
 
   internal static unsafe bool* GetBoolIterator(bool** _It) => *_It;
 
@@ -120,7 +120,7 @@ internal partial class Module1
     ulong count = UIntVectorMaxSize((std.mf*) a);
     // 288230376151711743 * 32 is just under 2^63. Any larger word count would overflow the signed
     // range, so the cap applies instead.
-    return count > 288230376151711743UL ? 9223372036854775807UL : count * 32UL;
+    return count > 288230376151711743UL ? long.MaxValue : count * 32UL;
   }
 
   /// <summary>
@@ -241,7 +241,7 @@ internal partial class Module1
     return _Count * 4UL;
   }
 
-  internal static unsafe std._Container_base0* GetIteratorContainer(std._Iterator_base0* a) => (std._Container_base0*) null;
+  internal static unsafe std._Container_base0* GetIteratorContainer(std._Iterator_base0* a) => null;
 
   internal static unsafe void delete(void* A_0, void* A_1, aj.__clr_placement_new_t A_2)
   {
@@ -270,7 +270,7 @@ internal partial class Module1
   /// <summary>
   /// A missing value counts as 0.0. The RebarCalculation argument is not read.
   /// </summary>
-  internal static unsafe double ValueOrZero(Meldator.Bim2.AllplanPlugin.RebarCalculation* a, double? from) => from.HasValue ? (double) from.GetValueOrDefault() : 0.0;
+  internal static unsafe double ValueOrZero(Meldator.Bim2.AllplanPlugin.RebarCalculation* a, double? from) => from.HasValue ? from.GetValueOrDefault() : 0.0;
 
   internal static unsafe void PushBackDouble(std.wg* a, double* _Val) => mhi(a, _Val);
 
@@ -363,20 +363,20 @@ internal partial class Module1
   /// Doubles and points both take 8 bytes per element. A point is a single rep pointer, which is
   /// why DeallocatePoints uses the same factor.
   /// </summary>
-  internal static unsafe void DeallocateDoubles(std.wo* a, double* _Ptr, ulong _Count) => delete((void*) _Ptr, _Count * 8UL);
+  internal static unsafe void DeallocateDoubles(std.wo* a, double* _Ptr, ulong _Count) => delete(_Ptr, _Count * 8UL);
 
   internal static unsafe std.wl* GetPointPairAllocator(std.wp* a) => (std.wl*) a;
 
   internal static unsafe std.wl* GetPointPairAllocatorConst(std.wp* a) => (std.wl*) a;
 
-  internal static unsafe void DeallocatePoints(std.wl* a, wi* _Ptr, ulong _Count) => delete((void*) _Ptr, _Count * 8UL);
+  internal static unsafe void DeallocatePoints(std.wl* a, wi* _Ptr, ulong _Count) => delete(_Ptr, _Count * 8UL);
 
   internal static unsafe std.wm* GetBowPairAllocator(std.wq* a) => (std.wm*) a;
 
   /// <summary>
   /// Each Bow occupies 32 bytes. This must agree with AllocateBows and AllocateBowsForCount.
   /// </summary>
-  internal static unsafe void DeallocateBows(std.wm* a, Meldator.Bim2.AllplanPlugin.Bow* _Ptr, ulong _Count) => delete((void*) _Ptr, _Count * 32UL);
+  internal static unsafe void DeallocateBows(std.wm* a, Meldator.Bim2.AllplanPlugin.Bow* _Ptr, ulong _Count) => delete(_Ptr, _Count * 32UL);
 
   internal static unsafe std.wn* GetCylinderPairAllocator(std.wr* a) => (std.wn*) a;
 
@@ -384,7 +384,7 @@ internal partial class Module1
   /// Each Cylinder occupies 24 bytes. This must agree with AllocateCylinders,
   /// AllocateCylindersForCount and DeleteCylinder.
   /// </summary>
-  internal static unsafe void DeallocateCylinders(std.wn* a, Meldator.Bim2.AllplanPlugin.Cylinder* _Ptr, ulong _Count) => delete((void*) _Ptr, _Count * 24UL);
+  internal static unsafe void DeallocateCylinders(std.wn* a, Meldator.Bim2.AllplanPlugin.Cylinder* _Ptr, ulong _Count) => delete(_Ptr, _Count * 24UL);
 
   internal static unsafe std.wo* GetDoublePairAllocator(std.ws* a) => (std.wo*) a;
 
@@ -610,7 +610,7 @@ internal partial class Module1
     ulong num = *_Count;
     if (num > 576460752303423487UL)
       ThrowBadArrayNewLength();
-    return (Meldator.Bim2.AllplanPlugin.Bow*) @new(num * 32UL /*0x20*/);
+    return (Meldator.Bim2.AllplanPlugin.Bow*) @new(num * 32UL);
   }
 
   internal static unsafe Meldator.Bim2.AllplanPlugin.Bow* GetBowIterator(Meldator.Bim2.AllplanPlugin.Bow** _It) => *_It;
@@ -662,7 +662,7 @@ internal partial class Module1
     ulong count = *(ulong*) a;
     if (count != 0UL)
       pna(count);
-    if (((int) A_0 & 1) != 0)
+    if ((A_0 & 1) != 0)
       delete((void*) a, 24UL);
     return (void*) a;
   }
@@ -675,7 +675,7 @@ internal partial class Module1
     ulong count = *(ulong*) a;
     if (count != 0UL)
       pna(count);
-    if (((int) A_0 & 1) != 0)
+    if ((A_0 & 1) != 0)
       delete((void*) a, 8UL);
     return (void*) a;
   }
@@ -695,7 +695,7 @@ internal partial class Module1
   {
     if (_Count > 576460752303423487UL)
       ThrowBadArrayNewLength();
-    return (Meldator.Bim2.AllplanPlugin.Bow*) @new(_Count * 32UL /*0x20*/);
+    return (Meldator.Bim2.AllplanPlugin.Bow*) @new(_Count * 32UL);
   }
 
   internal static unsafe Meldator.Bim2.AllplanPlugin.Cylinder* AllocateCylinders(std.wn* a, ulong _Count)
