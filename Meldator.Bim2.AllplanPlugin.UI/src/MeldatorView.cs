@@ -9,7 +9,6 @@ using System.Windows.Shapes;
 namespace Meldator.Bim2.AllplanPlugin.UI
 {
   using Meldator.Bim2.Common.CadLink;
-  using Meldator.Bim2.AllplanPlugin.UI;
   using Newtonsoft.Json.Linq;
   using ProEng.Common.Allplan.Styling;
   using ProEng.Common.Settings;
@@ -44,7 +43,7 @@ namespace Meldator.Bim2.AllplanPlugin.UI
         // second time.
         if (file.EndsWith(currentFile))
           continue;
-        var newAssembly = System.Reflection.Assembly.LoadFrom(file);
+        System.Reflection.Assembly.LoadFrom(file);
       }
     }
 
